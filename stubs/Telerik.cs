@@ -1,0 +1,2 @@
+// Stand-in for Telerik UI for ASP.NET AJAX
+namespace Telerik.Web.UI{}
